@@ -1,0 +1,5 @@
+using UnityEngine;
+public class WaveManager : MonoBehaviour {
+	public int WaveNum;
+	public int NumEnemyInWaveMax;
+}
