@@ -31,11 +31,10 @@ public class GameManager : MonoBehaviour {
 			EnemysCount = waveManager.NumEnemyInWaveMax;
 		}
 		if(playing && player && player.Hp<=0){
-			// This runs every frame until a Fadein component exists, since playing is only cleared
-			// beside it.
+			// Cleared first, so the ad shows once even without a Fadein.
+			playing = false;
 			this.gameObject.SendMessage("ShowIntersialAd");
 				if(GetComponent(typeof(Fadein))){
-					playing = false;
 					StartCoroutine(End());
 				}
 		}
